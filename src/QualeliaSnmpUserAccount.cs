@@ -100,7 +100,7 @@ namespace RenviMex
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return HashCode.Combine(Username, Password, EncryptionKey, AuthAlgorithm, EncrAlgorithm);
         }
     }
 }

@@ -15,6 +15,7 @@ namespace RenviMex
         {
             Assert.True(Make() == Make());
             Assert.True(Make().Equals(Make()));
+            Assert.Equal(Make().GetHashCode(), Make().GetHashCode());
             var others = new[] { Make(), Make(), Make(), Make(), Make() };
             others[0].Username = "U";
             others[1].Password = "P";
